@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using ReadAssist;
 using Xunit;
 
 namespace ReadAssist.Tests
@@ -111,21 +110,27 @@ namespace ReadAssist.Tests
         [Fact]
         public void StartClosesSplashCountsTrialAndShowsSavedSettings()
         {
-            RegistryKey fontReg = Application.UserAppDataRegistry.CreateSubKey("SOFTWARE\\FontReg");
-            fontReg.SetValue("Code", 5);
-            fontReg.SetValue("Code2", 4);
-            fontReg.SetValue("Code3", 40);
-            fontReg.Close();
-
             btnForeColor form = Start();
 
             Assert.Empty(Application.OpenForms.OfType<Splash>());
             Assert.Equal("1", Saved("SOFTWARE\\ReadAssist", "MyKey"));
             Assert.Equal(1, OpenRegistrations());
+            Assert.Same(Box(form), form.ActiveControl);
+            // Nothing saved yet: black on white at 24.
+            Assert.Equal(Color.Black, Box(form).ForeColor);
+            Assert.Equal(Color.White, Box(form).BackColor);
+            Assert.Equal(24f, Box(form).Font.Size);
+
+            RegistryKey fontReg = Application.UserAppDataRegistry.CreateSubKey("SOFTWARE\\FontReg");
+            fontReg.SetValue("Code", 5);
+            fontReg.SetValue("Code2", 4);
+            fontReg.SetValue("Code3", 40);
+            fontReg.Close();
+            Activate(form);
+
             Assert.Equal(Color.Blue, Box(form).ForeColor);
             Assert.Equal(Color.Yellow, Box(form).BackColor);
             Assert.Equal(40f, Box(form).Font.Size);
-            Assert.Same(Box(form), form.ActiveControl);
         }
 
         static void CheckColourButtons(string[] buttons, Color[] colours, Func<RichTextBox, Color> shown, string valueName)
