@@ -546,8 +546,9 @@ namespace ReadAssist
 
         private void Form1_Activated(object sender, EventArgs e)
         {
-            // Activated fires every time the window regains focus, so this whole sequence reruns
-            // on each activation, including the 3-second pause on the UI thread.
+            // Activated fires every time the window regains focus, but this sequence belongs to
+            // the start, so it runs on the first activation only.
+            this.Activated -= Form1_Activated;
             Thread.Sleep(3000);
             splashScreen.Close();
             register();

@@ -126,11 +126,17 @@ namespace ReadAssist.Tests
             fontReg.SetValue("Code2", 4);
             fontReg.SetValue("Code3", 40);
             fontReg.Close();
-            Activate(form);
+            form.Close();
+            form = Start();
 
             Assert.Equal(Color.Blue, Box(form).ForeColor);
             Assert.Equal(Color.Yellow, Box(form).BackColor);
             Assert.Equal(40f, Box(form).Font.Size);
+
+            // Coming back to the window keeps a colour that is not saved yet.
+            Click(form, "btnRed");
+            Activate(form);
+            Assert.Equal(Color.Red, Box(form).ForeColor);
         }
 
         static void CheckColourButtons(string[] buttons, Color[] colours, Func<RichTextBox, Color> shown, string valueName)
@@ -309,7 +315,7 @@ namespace ReadAssist.Tests
         public void TrialCountRisesOncePerStartAndPast15RegistrationOpensOnEveryCheck()
         {
             btnForeColor form = Start();
-            Activate(form);
+            Modal(() => ClickMenu(form, "registrationInfoToolStripMenuItem"));
             Assert.Equal("1", Saved("SOFTWARE\\ReadAssist", "MyKey"));
             Assert.Equal(1, OpenRegistrations());
             form.Close();
@@ -323,7 +329,10 @@ namespace ReadAssist.Tests
             form = Start();
             Assert.Equal("16", Saved("SOFTWARE\\ReadAssist", "MyKey"));
             Assert.Equal(before + 2, OpenRegistrations());
+            // Coming back to the window is no new check.
             Activate(form);
+            Assert.Equal(before + 2, OpenRegistrations());
+            Modal(() => ClickMenu(form, "registrationInfoToolStripMenuItem"));
             Assert.Equal(before + 3, OpenRegistrations());
         }
 
