@@ -192,10 +192,8 @@ namespace ReadAssist
             try
             {
             RegistryKey keyWrite2 = Application.UserAppDataRegistry.CreateSubKey("SOFTWARE\\FontReg");
-            // Only whole sizes get stored. For example, 10.5 formats as "10.5", Int32.Parse
-            // throws, and the catch sets fontSize to 24 without writing Code3.
-            String sizeFont = fontSize.ToString();
-            sFont = Int32.Parse(sizeFont);
+            // Only whole sizes get stored, so a size such as 10.5 is rounded first.
+            sFont = Convert.ToInt32(fontSize);
             keyWrite2.SetValue("Code3", sFont);
                
             sFont = (int)keyWrite2.GetValue("Code3");
