@@ -40,8 +40,8 @@ namespace ReadAssist
             this.cmbFontSize = new System.Windows.Forms.ComboBox();
             this.lblFontSize = new System.Windows.Forms.Label();
             this.lblIntro1 = new System.Windows.Forms.Label();
-            this.lblInto2 = new System.Windows.Forms.Label();
-            this.lblInto3 = new System.Windows.Forms.Label();
+            this.lblIntro2 = new System.Windows.Forms.Label();
+            this.lblIntro3 = new System.Windows.Forms.Label();
             this.richtxtEnter = new System.Windows.Forms.RichTextBox();
             this.btnEnter = new System.Windows.Forms.Button();
             this.btnClear = new System.Windows.Forms.Button();
@@ -310,27 +310,27 @@ namespace ReadAssist
             this.lblIntro1.Text = "Adjust the settings to your preferences.";
             this.lblIntro1.Click += new System.EventHandler(this.lblIntro1_Click);
             // 
-            // lblInto2
+            // lblIntro2
             // 
-            this.lblInto2.AutoSize = true;
-            this.lblInto2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblInto2.Location = new System.Drawing.Point(245, 32);
-            this.lblInto2.Name = "lblInto2";
-            this.lblInto2.Size = new System.Drawing.Size(233, 13);
-            this.lblInto2.TabIndex = 23;
-            this.lblInto2.Text = "Cut and Paste text into the area below. ";
-            this.lblInto2.Click += new System.EventHandler(this.lblInto2_Click);
+            this.lblIntro2.AutoSize = true;
+            this.lblIntro2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblIntro2.Location = new System.Drawing.Point(245, 32);
+            this.lblIntro2.Name = "lblIntro2";
+            this.lblIntro2.Size = new System.Drawing.Size(233, 13);
+            this.lblIntro2.TabIndex = 23;
+            this.lblIntro2.Text = "Cut and Paste text into the area below. ";
+            this.lblIntro2.Click += new System.EventHandler(this.lblIntro2_Click);
             // 
-            // lblInto3
+            // lblIntro3
             // 
-            this.lblInto3.AutoSize = true;
-            this.lblInto3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblInto3.Location = new System.Drawing.Point(9, 55);
-            this.lblInto3.Name = "lblInto3";
-            this.lblInto3.Size = new System.Drawing.Size(226, 13);
-            this.lblInto3.TabIndex = 24;
-            this.lblInto3.Text = "Click on 'Enter' at the bottom to begin.";
-            this.lblInto3.Click += new System.EventHandler(this.lblInto3_Click);
+            this.lblIntro3.AutoSize = true;
+            this.lblIntro3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblIntro3.Location = new System.Drawing.Point(9, 55);
+            this.lblIntro3.Name = "lblIntro3";
+            this.lblIntro3.Size = new System.Drawing.Size(226, 13);
+            this.lblIntro3.TabIndex = 24;
+            this.lblIntro3.Text = "Click on 'Enter' at the bottom to begin.";
+            this.lblIntro3.Click += new System.EventHandler(this.lblIntro3_Click);
             // 
             // richtxtEnter
             // 
@@ -489,8 +489,8 @@ namespace ReadAssist
             this.Controls.Add(this.btnClear);
             this.Controls.Add(this.btnEnter);
             this.Controls.Add(this.richtxtEnter);
-            this.Controls.Add(this.lblInto3);
-            this.Controls.Add(this.lblInto2);
+            this.Controls.Add(this.lblIntro3);
+            this.Controls.Add(this.lblIntro2);
             this.Controls.Add(this.lblIntro1);
             this.Controls.Add(this.lblFontSize);
             this.Controls.Add(this.cmbFontSize);
@@ -553,8 +553,8 @@ namespace ReadAssist
         private System.Windows.Forms.ComboBox cmbFontSize;
         private System.Windows.Forms.Label lblFontSize;
         private System.Windows.Forms.Label lblIntro1;
-        private System.Windows.Forms.Label lblInto2;
-        private System.Windows.Forms.Label lblInto3;
+        private System.Windows.Forms.Label lblIntro2;
+        private System.Windows.Forms.Label lblIntro3;
         private System.Windows.Forms.RichTextBox richtxtEnter;
         private System.Windows.Forms.Button btnEnter;
         private System.Windows.Forms.Button btnClear;

@@ -342,12 +342,12 @@ namespace ReadAssist
 
         }
 
-        private void lblInto2_Click(object sender, EventArgs e)
+        private void lblIntro2_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void lblInto3_Click(object sender, EventArgs e)
+        private void lblIntro3_Click(object sender, EventArgs e)
         {
 
         }
