@@ -442,7 +442,7 @@ namespace ReadAssist
             this.btnFontProp.TabIndex = 35;
             this.btnFontProp.Text = "More Fonts";
             this.btnFontProp.UseVisualStyleBackColor = true;
-            this.btnFontProp.Click += new System.EventHandler(this.button2_Click);
+            this.btnFontProp.Click += new System.EventHandler(this.btnFontProp_Click);
             // 
             // btnPasteAll
             // 

@@ -651,7 +651,7 @@ namespace ReadAssist
            
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnFontProp_Click(object sender, EventArgs e)
         {
             
             saveWrite();
