@@ -662,7 +662,7 @@ namespace ReadAssist
                     // Setting Text raises cmbFontSize_TextChanged, which clamps and applies the
                     // size. Only the size from the dialog is used, not the face or style.
                     this.cmbFontSize.Text = fontDialog1.Font.Size.ToString();
-                    sizeFont = (string)cmbFontSize.Text;
+                    sizeFont = cmbFontSize.Text;
                 }
                 catch
                 {
