@@ -10,7 +10,7 @@ using Xunit;
 namespace ReadAssist.Tests
 {
     /// <summary>
-    /// One test for each job of shared/jobs.md, driving the windows through their designer wiring.
+    /// One test for each job the program offers, driving the windows through their designer wiring.
     /// Each test starts from an empty registry of the program and closes the windows it opened.
     /// </summary>
     public class JobTests : IDisposable
